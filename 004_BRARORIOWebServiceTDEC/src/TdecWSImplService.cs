@@ -92,8 +92,8 @@ namespace BRARORIO.WebService_TDEC {
         private System.Threading.SendOrPostCallback tdSummaryByDeclDateOperationCompleted;
         private System.Threading.SendOrPostCallback tdGovtChargesOperationCompleted;
         private System.Threading.SendOrPostCallback exportTxnboxCsvOperationCompleted;
-        private System.Threading.SendOrPostCallback importMINEVIAExcelOperationCompleted;
-        private System.Threading.SendOrPostCallback importTeldaVanExcelOperationCompleted;
+        private System.Threading.SendOrPostCallback importSIIXExcelOperationCompleted;
+        private System.Threading.SendOrPostCallback importRedHareExcelOperationCompleted;
         private System.Threading.SendOrPostCallback importTNTIQDOWNOperationCompleted;
         private bool useDefaultCredentialsSetExplicitly;
         /// <remarks/>
@@ -364,10 +364,10 @@ namespace BRARORIO.WebService_TDEC {
         public event exportTxnboxCsvCompletedEventHandler exportTxnboxCsvCompleted;
         
         /// <remarks/>
-        public event importMINEVIAExcelCompletedEventHandler importMINEVIAExcelCompleted;
+        public event importSIIXExcelCompletedEventHandler importSIIXExcelCompleted;
         
         /// <remarks/>
-        public event importTeldaVanExcelCompletedEventHandler importTeldaVanExcelCompleted;
+        public event importRedHareExcelCompletedEventHandler importRedHareExcelCompleted;
         
         /// <remarks/>
         public event importTNTIQDOWNCompletedEventHandler importTNTIQDOWNCompleted;
