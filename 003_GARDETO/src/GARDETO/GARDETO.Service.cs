@@ -299,7 +299,7 @@ namespace GARDETO
             _serviceTicket = string.Empty;
             try
             {
-                svcUPM.Logon(username, password, ref _serviceTicket);
+                svcUPM.Logon(username, password, out _serviceTicket);
 
                 if (_serviceTicket == string.Empty)
                 {
@@ -426,7 +426,7 @@ namespace GARDETO
                                                        m_partyId,
                                                        DateTime.Today.AddDays(m_DownloadInterval).Date,
                                                        m_InboxDir,
-                                                       ref filePath);
+                                                       out filePath);
 
                     if (canProcess && DownloadPlugin != null && !String.IsNullOrEmpty(filePath) && File.Exists(filePath))
                     {
