@@ -3,24 +3,22 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Xml;
 
 namespace GARDETO.Tests
 {
     /// <summary>
     /// A copy of the service's build folder in a new temporary folder, with its own config, run as
-    /// a user runs it: mono-service --no-daemon GARDETO.exe. Its console is collected line by line.
+    /// a user runs it: mono-service --no-daemon GARDETO.exe.
     /// </summary>
-    public sealed class ServiceRun : IDisposable
+    public sealed class ServiceRun : ConsoleProcess
     {
         public static readonly string BuildFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "service");
 
         public readonly string Folder;
         public readonly string Home;
-        private readonly List<string> output = new List<string>();
-        private Process process;
 
+        /// <summary>Settings are key=value pairs of appSettings, over those of the shipped config.</summary>
         public ServiceRun(int webServicePort, params string[] settings)
         {
             Folder = Path.Combine(Path.GetTempPath(), "gardeto-" + Guid.NewGuid().ToString("N"));
@@ -32,9 +30,7 @@ namespace GARDETO.Tests
             string config = Path.Combine(Folder, "GARDETO.exe.config");
             var doc = new XmlDocument();
             doc.Load(config);
-            var values = new List<string> { "TDEC_HOME=" + Home, "DownloadTime=00:00" };
-            values.AddRange(settings);
-            foreach (string setting in values)
+            foreach (string setting in new[] { "TDEC_HOME=" + Home }.Concat(settings))
             {
                 string key = setting.Substring(0, setting.IndexOf('='));
                 var add = (XmlElement)doc.SelectSingleNode("/configuration/appSettings/add[@key='" + key + "']");
@@ -53,54 +49,17 @@ namespace GARDETO.Tests
 
         public string Outbox { get { return Path.Combine(Home, "OUTBOX"); } }
         public string Inbox { get { return Path.Combine(Home, "INBOX"); } }
+        public string Processing { get { return Path.Combine(Home, "PROCESSING"); } }
         public string Completed { get { return Path.Combine(Home, "COMPLETED"); } }
         public string Error { get { return Path.Combine(Home, "ERROR"); } }
 
-        public string Output
-        {
-            get { lock (output) return string.Join("\n", output); }
-        }
-
         public ServiceRun Start()
         {
-            var start = new ProcessStartInfo("mono-service", "--no-daemon -l:" + Path.Combine(Folder, "service.lock") + " GARDETO.exe")
-            {
-                WorkingDirectory = Folder,
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true,
-            };
+            var start = new ProcessStartInfo("mono-service", "--no-daemon -l:" + Path.Combine(Folder, "service.lock") + " GARDETO.exe") { WorkingDirectory = Folder };
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
             start.EnvironmentVariables["MONO_MANAGED_WATCHER"] = "1";
-            process = new Process { StartInfo = start };
-            process.OutputDataReceived += Collect;
-            process.ErrorDataReceived += Collect;
-            process.Start();
-            process.BeginOutputReadLine();
-            process.BeginErrorReadLine();
+            Start(start);
             return this;
-        }
-
-        private void Collect(object sender, DataReceivedEventArgs e)
-        {
-            if (e.Data != null)
-                lock (output) output.Add(e.Data);
-        }
-
-        /// <summary>Waits until the console shows the text, and returns the console so far.</summary>
-        public string WaitFor(string text, int seconds = 30)
-        {
-            return WaitUntil(() => Output.Contains(text), seconds, "'" + text + "' in the service's console");
-        }
-
-        public string WaitUntil(Func<bool> condition, int seconds, string what)
-        {
-            for (DateTime end = DateTime.Now.AddSeconds(seconds); !condition(); Thread.Sleep(100))
-            {
-                if (DateTime.Now > end)
-                    throw new TimeoutException("No " + what + " after " + seconds + " s. Console:\n" + Output);
-            }
-            return Output;
         }
 
         /// <summary>Puts a file in the outbox through a temporary name, as a writer would.</summary>
@@ -118,18 +77,7 @@ namespace GARDETO.Tests
             return Directory.Exists(folder) ? Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(n => n).ToArray() : new string[0];
         }
 
-        /// <summary>Sends SIGTERM, as a user stopping the service does, and waits for the end.</summary>
-        public void Stop()
-        {
-            if (process == null || process.HasExited)
-                return;
-            Process.Start("kill", "-TERM " + process.Id).WaitForExit();
-            if (!process.WaitForExit(20000))
-                process.Kill();
-            process.WaitForExit();
-        }
-
-        public void Dispose()
+        public override void Dispose()
         {
             Stop();
             try { Directory.Delete(Folder, true); } catch (IOException) { }
