@@ -53,6 +53,13 @@ namespace GARDETO.Tests
         public string Completed { get { return Path.Combine(Home, "COMPLETED"); } }
         public string Error { get { return Path.Combine(Home, "ERROR"); } }
 
+        /// <summary>Puts the download plug-in of the tests beside GARDETO.exe.</summary>
+        public ServiceRun WithPlugin()
+        {
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "plugin", "GARDETO.Tests.Plugin.dll"), Path.Combine(Folder, "GARDETO.Tests.Plugin.dll"));
+            return this;
+        }
+
         public ServiceRun Start()
         {
             var start = new ProcessStartInfo("mono-service", "--no-daemon -l:" + Path.Combine(Folder, "service.lock") + " GARDETO.exe") { WorkingDirectory = Folder };
