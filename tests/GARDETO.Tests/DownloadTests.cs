@@ -52,5 +52,23 @@ namespace GARDETO.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Failed_download_at_start_is_made_by_the_download_timer_after_DownloadTime()
+        {
+            int port;
+            using (var gone = new StandIn())
+                port = gone.Port;
+            using (var service = new ServiceRun(port, "DownloadTime=00:00").Start())
+            {
+                service.WaitFor("DownloadTransactionReport Exception");
+                using (var standIn = new StandIn(port: port))
+                {
+                    // The download timer checks once a minute.
+                    service.WaitFor("No declaration found.", 75);
+                    Assert.Contains("exportTxnboxCsv PARTY01", standIn.Output);
+                }
+            }
+        }
     }
 }

@@ -13,9 +13,10 @@ namespace GARDETO.Tests
 
         public readonly int Port;
 
-        public StandIn(int idleSeconds = 1800)
+        /// <summary>Port 0 takes a free one.</summary>
+        public StandIn(int idleSeconds = 1800, int port = 0)
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
+            var probe = new TcpListener(IPAddress.Loopback, port);
             probe.Start();
             Port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
