@@ -1,5 +1,5 @@
 // Stand-in of Enterprise Library Logging (not available here): a log entry with the fields that
-// GARDETO and CALVERA set.
+// GARDETO and CALVERA set. Priority and the extended properties are taken and not written.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -8,30 +8,26 @@ namespace Microsoft.Practices.EnterpriseLibrary.Logging
 {
     public class LogEntry
     {
+        private readonly DateTime timeStamp = DateTime.Now;
+        private readonly string message;
+        private readonly int eventId;
+        private readonly TraceEventType severity;
+        private readonly string title;
+
         public LogEntry(string message, string category, int priority, int eventId, TraceEventType severity, string title, IDictionary<string, object> properties)
         {
-            TimeStamp = DateTime.Now;
-            Message = message;
-            Category = category;
-            Priority = priority;
-            EventId = eventId;
-            Severity = severity;
-            Title = title;
-            ExtendedProperties = properties;
+            this.message = message;
+            this.Category = category;
+            this.eventId = eventId;
+            this.severity = severity;
+            this.title = title;
         }
 
-        public DateTime TimeStamp { get; private set; }
-        public string Message { get; private set; }
-        public string Category { get; private set; }
-        public int Priority { get; private set; }
-        public int EventId { get; private set; }
-        public TraceEventType Severity { get; private set; }
-        public string Title { get; private set; }
-        public IDictionary<string, object> ExtendedProperties { get; private set; }
+        internal string Category { get; private set; }
 
         public override string ToString()
         {
-            return TimeStamp.ToString("yyyy-MM-dd HH:mm:ss") + " " + Severity + " " + EventId + " " + Title + ": " + Message;
+            return timeStamp.ToString("yyyy-MM-dd HH:mm:ss") + " " + severity + " " + eventId + " " + title + ": " + message;
         }
     }
 }

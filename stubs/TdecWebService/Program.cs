@@ -58,13 +58,13 @@ namespace TdecWebService
                 catch (SoapFault fault)
                 {
                     status = 500;
-                    body = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + SecurityElement(fault.Message) + "</faultstring></soap:Fault>";
+                    body = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>" + Escape(fault.Message) + "</faultstring></soap:Fault>";
                 }
                 catch (Exception e)
                 {
                     Console.WriteLine("  bad request: " + e.Message);
                     status = 500;
-                    body = "<soap:Fault><faultcode>soap:Client</faultcode><faultstring>" + SecurityElement(e.Message) + "</faultstring></soap:Fault>";
+                    body = "<soap:Fault><faultcode>soap:Client</faultcode><faultstring>" + Escape(e.Message) + "</faultstring></soap:Fault>";
                 }
                 byte[] response = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"" + SoapNamespace + "\"><soap:Body>" + body + "</soap:Body></soap:Envelope>");
                 context.Response.StatusCode = status;
@@ -86,7 +86,7 @@ namespace TdecWebService
             return null;
         }
 
-        public static string SecurityElement(string text)
+        public static string Escape(string text)
         {
             return System.Security.SecurityElement.Escape(text ?? string.Empty);
         }

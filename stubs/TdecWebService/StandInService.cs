@@ -130,14 +130,14 @@ namespace TdecWebService
 
             var result = new StringBuilder();
             foreach (string error in errors)
-                result.Append("<errorMessages>" + Program.SecurityElement(error) + "</errorMessages>");
+                result.Append("<errorMessages>" + Program.Escape(error) + "</errorMessages>");
             result.Append("<hasError>" + (errors.Count > 0 ? "true" : "false") + "</hasError>");
             result.Append("<hasWarning>" + (warnings.Count > 0 ? "true" : "false") + "</hasWarning>");
             result.Append("<noOfCreatedMsg>" + created + "</noOfCreatedMsg>");
             result.Append("<noOfErrorMsg>" + errors.Count + "</noOfErrorMsg>");
             result.Append("<noOfRowsUploaded>" + rows + "</noOfRowsUploaded>");
             foreach (string warning in warnings)
-                result.Append("<warningMessages>" + Program.SecurityElement(warning) + "</warningMessages>");
+                result.Append("<warningMessages>" + Program.Escape(warning) + "</warningMessages>");
             return "<ns:" + operation.LocalName + "Response xmlns:ns=\"" + TdecNamespace + "\"><" + resultElement + ">" + result + "</" + resultElement + "></ns:" + operation.LocalName + "Response>";
         }
 
@@ -162,7 +162,7 @@ namespace TdecWebService
                     csv.Append(d.Created.ToString("yyyy-MM-dd HH:mm:ss") + ",\"" + d.Line.Replace("\"", "\"\"") + "\"\n");
             }
             Console.WriteLine(Now() + "exportTxnboxCsv " + partyId + " " + from.ToString("yyyy-MM-dd") + " to " + to.ToString("yyyy-MM-dd") + ": " + found.Count + " declaration(s)");
-            return "<ns:exportTxnboxCsvResponse xmlns:ns=\"" + TdecNamespace + "\"><results>" + Program.SecurityElement(csv.ToString()) + "</results></ns:exportTxnboxCsvResponse>";
+            return "<ns:exportTxnboxCsvResponse xmlns:ns=\"" + TdecNamespace + "\"><results>" + Program.Escape(csv.ToString()) + "</results></ns:exportTxnboxCsvResponse>";
         }
 
         private static DateTime Date(string value, DateTime absent)

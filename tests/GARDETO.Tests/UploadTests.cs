@@ -53,7 +53,7 @@ namespace GARDETO.Tests
             }
         }
 
-        [Fact]
+        [Fact, Trait("Category", "BothForms")]
         public void Lost_session_logs_on_again_and_uploads_the_same_file()
         {
             using (var standIn = new StandIn(idleSeconds: 2))
@@ -66,13 +66,12 @@ namespace GARDETO.Tests
                 service.Put("second.csv", Declarations);
                 service.WaitUntil(() => ServiceRun.Files(service.Completed).Length == 2, 20, "second file in COMPLETED");
 
-                string calls = standIn.Output;
-                Assert.Matches(@"importCsv: ticket \w+ is not logged in\n.*login agent: ticket \w+\n.* \w+ PARTY01 \S+_second\.csv: 2 line\(s\)", calls.Replace("importTNTIQDOWN", "importCsv"));
+                Assert.Matches(UploadOperation + @": ticket \w+ is not logged in\n.*login agent: ticket \w+\n.* " + UploadOperation + @" PARTY01 \S+_second\.csv: 2 line\(s\)", standIn.Output);
                 Assert.Empty(ServiceRun.Files(service.Error));
             }
         }
 
-        [Fact]
+        [Fact, Trait("Category", "BothForms")]
         public void Failed_log_on_leaves_the_file_in_the_outbox()
         {
             using (var standIn = new StandIn())
