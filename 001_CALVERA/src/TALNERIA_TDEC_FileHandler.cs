@@ -104,6 +104,7 @@ namespace CALVERA
             }
             catch
             {
+                fs.Close();
                 throw;
             }
 

@@ -152,6 +152,7 @@ namespace CALVERA
             }
             catch
             {
+                sourcefilestream.Close();
                 throw;
             }
         }

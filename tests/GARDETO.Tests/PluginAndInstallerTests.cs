@@ -44,21 +44,29 @@ namespace GARDETO.Tests
         {
             using (var copy = new ServiceRun(0))
             {
-                File.WriteAllText(Path.Combine(copy.Folder, "GARDETO.exe.InstallConfig.xml"),
-                    "<InstallConfig><ServiceName> TDEC_AGENT_2 </ServiceName><DisplayName>Second TDEC agent</DisplayName></InstallConfig>");
-                var start = new ProcessStartInfo("mono", "/usr/lib/mono/4.5/installutil.exe GARDETO.exe")
-                {
-                    WorkingDirectory = copy.Folder,
-                    UseShellExecute = false,
-                    RedirectStandardOutput = true,
-                };
-                using (Process installutil = Process.Start(start))
-                {
-                    string output = installutil.StandardOutput.ReadToEnd();
-                    installutil.WaitForExit();
-                    Assert.Contains("Install using servicename/displayname (TDEC_AGENT_2/Second TDEC agent)", output);
-                    Assert.Equal(0, installutil.ExitCode);
-                }
+                Assert.Contains("Install using servicename/displayname (TDEC_AGENT_2/Second TDEC agent)",
+                    Install(copy, "<InstallConfig><ServiceName> TDEC_AGENT_2 </ServiceName><DisplayName>Second TDEC agent</DisplayName></InstallConfig>"));
+                // Without a display name the service name is shown.
+                Assert.Contains("Install using servicename/displayname (TDEC_AGENT_3/TDEC_AGENT_3)",
+                    Install(copy, "<InstallConfig><ServiceName>TDEC_AGENT_3</ServiceName></InstallConfig>"));
+            }
+        }
+
+        private static string Install(ServiceRun copy, string installConfig)
+        {
+            File.WriteAllText(Path.Combine(copy.Folder, "GARDETO.exe.InstallConfig.xml"), installConfig);
+            var start = new ProcessStartInfo("mono", "/usr/lib/mono/4.5/installutil.exe GARDETO.exe")
+            {
+                WorkingDirectory = copy.Folder,
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            };
+            using (Process installutil = Process.Start(start))
+            {
+                string output = installutil.StandardOutput.ReadToEnd();
+                installutil.WaitForExit();
+                Assert.Equal(0, installutil.ExitCode);
+                return output;
             }
         }
     }

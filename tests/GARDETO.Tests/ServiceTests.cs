@@ -25,9 +25,8 @@ namespace GARDETO.Tests
         [Fact]
         public void Folders_named_in_the_settings_replace_those_under_TDEC_HOME()
         {
-            // INBOX names the folder that is watched for uploads; relative paths start from the
-            // service's working folder.
-            using (var service = new ServiceRun(NoWebService, "INBOX=out", "PROCESSING=work").Start())
+            // Relative paths start from the service's working folder.
+            using (var service = new ServiceRun(NoWebService, "OUTBOX=out", "PROCESSING=work").Start())
             {
                 service.WaitFor("DownloadTransactionReport Exception");
                 Assert.True(Directory.Exists(Path.Combine(service.Folder, "out")));

@@ -14,14 +14,14 @@ namespace GARDETO.Tests
         public readonly int Port;
 
         /// <summary>Port 0 takes a free one.</summary>
-        public StandIn(int idleSeconds = 1800, int port = 0)
+        public StandIn(int idleSeconds = 1800, int port = 0, string account = Account)
         {
             var probe = new TcpListener(IPAddress.Loopback, port);
             probe.Start();
             Port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "standin", "TdecWebService.exe");
-            Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port " + Port + " --idle " + idleSeconds + " " + Account));
+            Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port " + Port + " --idle " + idleSeconds + " " + account));
             WaitFor("listening");
         }
     }

@@ -79,11 +79,69 @@ namespace GARDETO.Tests
             {
                 service.WaitFor("DownloadTransactionReport Exception");
                 string file = service.Put("waiting.csv", Declarations);
-                service.WaitUntil(() => Regex.Matches(service.Output, "Login failed.").Count > 2, 20, "repeated log-on");
+                service.WaitUntil(() => Regex.Matches(service.Output, "Login failed.").Count > 1, 20, "log-on for the file");
                 service.Stop();
 
                 Assert.True(File.Exists(file));
                 Assert.DoesNotContain(UploadOperation, standIn.Output);
+            }
+        }
+
+        [Fact]
+        public void Failed_log_on_is_tried_again_on_the_next_timer_tick_and_not_in_a_loop()
+        {
+            // No web service listens on this port until the stand-in is started there.
+            const int port = 8698;
+            using (var service = new ServiceRun(port).Start())
+            {
+                service.WaitFor("DownloadTransactionReport Exception");
+                service.Put("waiting.csv", Declarations);
+                Thread.Sleep(12000);
+                Assert.InRange(Regex.Matches(service.Output, "Login Exception").Count, 2, 4);
+
+                using (new StandIn(port: port))
+                    service.WaitUntil(() => ServiceRun.Files(service.Completed).Length == 1, 15, "file in COMPLETED");
+            }
+        }
+
+        [Fact]
+        public void Lost_session_with_a_failed_log_on_sends_the_file_to_ERROR()
+        {
+            using (var standIn = new StandIn())
+            using (var service = new ServiceRun(standIn.Port).Start())
+            {
+                service.WaitFor("No declaration found.");
+                service.Put("first.csv", Declarations);
+                service.WaitUntil(() => ServiceRun.Files(service.Completed).Length == 1, 20, "first file in COMPLETED");
+                standIn.Dispose();
+
+                // The web service comes back with another password: the session is gone and the
+                // log-on fails.
+                using (new StandIn(port: standIn.Port, account: "agent:changed"))
+                {
+                    service.Put("second.csv", Declarations);
+                    service.WaitUntil(() => ServiceRun.Files(service.Error).Length == 1, 20, "second file in ERROR");
+                }
+                Assert.Empty(ServiceRun.Files(service.Processing));
+            }
+        }
+
+        [Fact]
+        public void Without_TimeStampProcessFile_a_file_of_the_same_name_replaces_the_one_in_COMPLETED()
+        {
+            const string Second = "Id,Goods,Value\n3,Salt,5\n";
+            using (var standIn = new StandIn())
+            using (var service = new ServiceRun(standIn.Port, "TimeStampProcessFile=N").Start())
+            {
+                service.WaitFor("No declaration found.");
+                service.Put("daily.csv", Declarations);
+                service.WaitUntil(() => ServiceRun.Files(service.Completed).Length == 1, 20, "first file in COMPLETED");
+                service.Put("daily.csv", Second);
+                service.WaitUntil(() => Regex.Matches(service.Output, "Upload file success").Count == 2, 20, "second upload");
+                service.WaitUntil(() => ServiceRun.Files(service.Processing).Length == 0, 10, "second file moved");
+
+                Assert.Equal(Second, File.ReadAllText(Path.Combine(service.Completed, "daily.csv")));
+                Assert.Empty(ServiceRun.Files(service.Error));
             }
         }
 

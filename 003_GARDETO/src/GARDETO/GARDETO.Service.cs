@@ -38,10 +38,11 @@ namespace GARDETO
         /// </summary>
         private int m_DownloadInterval = -1;
         /// <summary>
-        /// Guard so the timer and watcher threads don't scan the outbox at the same time. It is a
-        /// plain flag, not a lock.
+        /// Guard so the timer and watcher threads don't scan the outbox at the same time. It is
+        /// tested and set under m_FileListLock.
         /// </summary>
         private bool m_IsGettingFileList = false;
+        private Object m_FileListLock = new Object();
         private System.Timers.Timer timer;
         private System.Timers.Timer downloadTimer;
         /// <summary>
@@ -76,13 +77,12 @@ namespace GARDETO
         }
 
         /// <summary>
-        /// Logs the stack of the handler's caller, not the exception itself, then restarts both
-        /// timers, which their handlers stop while running.
+        /// Logs the exception, then restarts both timers, which their handlers stop while running.
         /// </summary>
         public void CurrentDomain_UnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
             Exception exObj = (Exception)e.ExceptionObject;
-            Logger.Write(new LogEntry(new StackTrace(new StackFrame(1, true)).ToString(),
+            Logger.Write(new LogEntry(exObj.ToString(),
                              Constants.logCategory,
                              1,
                              9000,
@@ -95,10 +95,10 @@ namespace GARDETO
         
         public void timer_Elapsed(object source, ElapsedEventArgs e)
         {
-            // Stopped here so a long scan isn't re-entered. Nothing in this handler starts it
-            // again.
+            // Stopped here so a long scan isn't re-entered, and started again once it is done.
             timer.Stop();
             GetFileList();
+            timer.Start();
         }
 
         public void downloadTimer_Elapsed(object source, ElapsedEventArgs e)
@@ -159,9 +159,9 @@ namespace GARDETO
             m_DownloadInterval = int.TryParse(ConfigurationManager.AppSettings["DownloadInterval"], out m_DownloadInterval) ? m_DownloadInterval : -1;
             
             // Keep Send Files
-            m_keepSentFiles = ((ConfigurationManager.AppSettings["KeepSentFiles"].Trim().ToUpper() == "N") ? false : true);
+            m_keepSentFiles = (((ConfigurationManager.AppSettings["KeepSentFiles"] ?? "Y").Trim().ToUpper() == "N") ? false : true);
             // A missing setting keeps timestamping on; only "N", in any case and ignoring spaces,
-            // turns it off. KeepSentFiles has no such null check.
+            // turns it off, as for KeepSentFiles.
             if (ConfigurationManager.AppSettings["TimeStampProcessFile"] != null)
             {
                 m_timestampProcessFile = ((ConfigurationManager.AppSettings["TimeStampProcessFile"].Trim().ToUpper() == "N") ? false : true);
@@ -214,16 +214,19 @@ namespace GARDETO
 
         void GetFileList()
         {
-            if (m_IsGettingFileList || m_gotStopRequest)
+            lock (m_FileListLock)
             {
-                return;
-            }
+                if (m_IsGettingFileList || m_gotStopRequest)
+                {
+                    return;
+                }
 
-            m_IsGettingFileList = true;
+                m_IsGettingFileList = true;
+            }
 
             FileInfo[] files;
             // Repeats until the outbox is empty and always takes the first file. A file that can't
-            // be moved stays there, and the loop picks it again.
+            // be moved stays there and ends the scan.
             while ((files = m_OutboxDir.GetFiles("*.*")).Length > 0)
             {
                 if (m_serviceTicket == string.Empty)
@@ -236,11 +239,16 @@ namespace GARDETO
                     break;
                 }
 
-                // When login fails, nothing is uploaded and the loop tries to log in again on the
-                // next pass.
+                // When login fails, nothing is uploaded and the scan ends; the timer's next tick
+                // logs in again.
                 if (m_serviceTicket != string.Empty)
                 {
                     ProcessFile(files[0].FullName, m_ProcessingDir.ToString());
+                }
+
+                if (File.Exists(files[0].FullName))
+                {
+                    break;
                 }
             }
 
@@ -256,10 +264,10 @@ namespace GARDETO
                 HomeDir.Create();
             }
 
-            // The INBOX setting overrides the outbox path and OUTBOX overrides the inbox path;
-            // only the TDEC_HOME defaults follow the folder names.
-            m_OutboxDir = new DirectoryInfo(ConfigurationManager.AppSettings["INBOX"] == null ? ConfigurationManager.AppSettings["TDEC_HOME"] + @"\OUTBOX" : ConfigurationManager.AppSettings["INBOX"]);
-            m_InboxDir = new DirectoryInfo(ConfigurationManager.AppSettings["OUTBOX"] == null ? ConfigurationManager.AppSettings["TDEC_HOME"] + @"\INBOX" : ConfigurationManager.AppSettings["OUTBOX"]);
+            // Each folder setting, when present, overrides the folder of the same name under
+            // TDEC_HOME.
+            m_OutboxDir = new DirectoryInfo(ConfigurationManager.AppSettings["OUTBOX"] == null ? ConfigurationManager.AppSettings["TDEC_HOME"] + @"\OUTBOX" : ConfigurationManager.AppSettings["OUTBOX"]);
+            m_InboxDir = new DirectoryInfo(ConfigurationManager.AppSettings["INBOX"] == null ? ConfigurationManager.AppSettings["TDEC_HOME"] + @"\INBOX" : ConfigurationManager.AppSettings["INBOX"]);
             m_ProcessingDir = new DirectoryInfo(ConfigurationManager.AppSettings["PROCESSING"] == null ? ConfigurationManager.AppSettings["TDEC_HOME"] + @"\PROCESSING" : ConfigurationManager.AppSettings["PROCESSING"]);
             m_CompletedDir = new DirectoryInfo(ConfigurationManager.AppSettings["COMPLETED"] == null ? ConfigurationManager.AppSettings["TDEC_HOME"] + @"\COMPLETED" : ConfigurationManager.AppSettings["COMPLETED"]);
             m_ErrorDir = new DirectoryInfo(ConfigurationManager.AppSettings["ERROR"] == null ? ConfigurationManager.AppSettings["TDEC_HOME"] + @"\ERROR" : ConfigurationManager.AppSettings["ERROR"]);
@@ -359,8 +367,9 @@ namespace GARDETO
                     fileCheck.Delete();
                     file.MoveTo(moveToFolder + @"\" + saveName);
                 }
-                catch
+                catch (Exception MoveException)
                 {
+                    Logger.Write(new LogEntry("Move file Exception: " + fullPath + " [" + saveName + "]" + MoveException.Message, Constants.logCategory, 1, 2000, TraceEventType.Error, Constants.logTitle, null));
                     return;
                 }
             }
@@ -368,15 +377,18 @@ namespace GARDETO
             try
             {
                 // After the move, file points to the copy in the processing folder, so the rename
-                // and the error and completed moves use that path.
+                // and the error and completed moves use that path. An older file with the same
+                // name in the error or completed folder is deleted so those moves don't fail.
                 if (!svcTDEC.uploadInterfaceFile(file.FullName, m_serviceTicket, m_partyId, m_Timeout))
                 {
+                    new FileInfo(m_ErrorDir.ToString() + @"\" + file.Name).Delete();
                     file.MoveTo(m_ErrorDir.ToString() + @"\" + file.Name);
                 }
                 else
                 {
                     if (m_keepSentFiles)
                     {
+                        new FileInfo(m_CompletedDir.ToString() + @"\" + file.Name).Delete();
                         file.MoveTo(m_CompletedDir.ToString() + @"\" + file.Name);
                     }
                     else
@@ -388,15 +400,25 @@ namespace GARDETO
             catch (Exception TDEC_Upload_Exception)
             {
                 // A lost session is found by its exact message text. The retry passes a null
-                // folder so the file is uploaded again in place without another move.
+                // folder so the file is uploaded again in place without another move; when the
+                // new login fails too, the file goes to the error folder.
                 if (TDEC_Upload_Exception.Message == "User is not login!")
                 {
                     DoLogin(m_username, m_password, out m_serviceTicket);
-                    ProcessFile(file.FullName, null);
+                    if (m_serviceTicket != string.Empty)
+                    {
+                        ProcessFile(file.FullName, null);
+                    }
+                    else
+                    {
+                        new FileInfo(m_ErrorDir.ToString() + @"\" + file.Name).Delete();
+                        file.MoveTo(m_ErrorDir.ToString() + @"\" + file.Name);
+                    }
                 }
                 else
                 {
                     Logger.Write(new LogEntry("Process file Exception: " + fullPath + " [" + saveName + "]" + TDEC_Upload_Exception.ToString(), Constants.logCategory, 1, 2000, TraceEventType.Error, Constants.logTitle, null));
+                    new FileInfo(m_ErrorDir.ToString() + @"\" + file.Name).Delete();
                     file.MoveTo(m_ErrorDir.ToString() + @"\" + file.Name);
                 }
             }

@@ -28,7 +28,8 @@ namespace GARDETO
             if (xnodeServiceName != null)
             {
                 string serviceName = xnodeServiceName.InnerText.Trim();
-                string displayName = xnodeDisplayName.InnerText.Trim();
+                // Without a DisplayName element the service name is shown.
+                string displayName = xnodeDisplayName == null ? serviceName : xnodeDisplayName.InnerText.Trim();
                 this.GARDETO.ServiceName = serviceName;
                 this.GARDETO.DisplayName = displayName;
                 Console.WriteLine("******** SYVELIA ******** Install using servicename/displayname (" + serviceName + "/" + displayName + ")");
