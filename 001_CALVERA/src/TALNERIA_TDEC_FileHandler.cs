@@ -152,7 +152,7 @@ namespace CALVERA
                         // content so spreadsheet tools detect UTF-8. GetBytes itself never emits a
                         // preamble.
                         byte[] preamble = { 0xEF, 0xBB, 0xBF };
-                        fs.Write(preamble, 0, 3);
+                        fs.Write(preamble, 0, preamble.Length);
                         byte[] info = utf8NoBom.GetBytes(resCsv);
                         // The byte count can exceed resCsv.Length when the text contains non-ASCII
                         // characters, so the encoder's count is used.

@@ -20,7 +20,7 @@ namespace CALVERA
             wsUPM = new BRARORIO.WebService_UPM.UpmServiceImplService();
             // Enables TLS 1.0, 1.1 and 1.2 for every connection in the process, since
             // ServicePointManager settings are global and not per client.
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | (SecurityProtocolType)768 | (SecurityProtocolType)3072;
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             // The handler is added again by every new instance; each extra copy returns the same
             // answer, so repeated construction does not change the outcome.
             ServicePointManager.ServerCertificateValidationCallback += TrustAllCertificatePolicy.TrustAllCertificatesCallback; 
@@ -75,7 +75,7 @@ namespace CALVERA
         public TALNERIA_TDEC_FileHandler()
         {
             wsTDEC = new BRARORIO.WebService_TDEC.TdecWSImplService();
-            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | (SecurityProtocolType)768 | (SecurityProtocolType)3072;
+            ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
             ServicePointManager.ServerCertificateValidationCallback += TrustAllCertificatePolicy.TrustAllCertificatesCallback; 
         }
 
@@ -162,8 +162,6 @@ namespace CALVERA
                                               DateTime _creationDateFrom,
                                               DirectoryInfo csvFolder, out string csvFile)
         {
-            bool result = false;
-
             csvFile = string.Empty;
 
             if (wsTDEC == null)
@@ -205,8 +203,8 @@ namespace CALVERA
                         // Writes the UTF-8 byte order mark by hand because new UTF8Encoding()
                         // without arguments emits none, and spreadsheet tools use the mark to
                         // detect the encoding.
-                        Byte[] title = new Byte[] { 0xEF, 0xBB, 0xBF }; //UTF-8 file code must include those three bytes infront of file
-                        fsCsv.Write(title, 0, 3);
+                        Byte[] preamble = new Byte[] { 0xEF, 0xBB, 0xBF }; //UTF-8 file code must include those three bytes infront of file
+                        fsCsv.Write(preamble, 0, preamble.Length);
                         Byte[] info = encoding.GetBytes(CsvString);
                         fsCsv.Write(info, 0, encoding.GetByteCount(CsvString));
                         csvFile = csvFolder + "\\" + fnCsv;
@@ -232,8 +230,7 @@ namespace CALVERA
 
             // Returns true both when a report was written and when the service returned nothing;
             // failures surface only as exceptions.
-            result = true;
-            return result;
+            return true;
         }
     }
 

@@ -34,8 +34,7 @@ namespace GARDETO
                 {
                     if (a != null)
                     {
-                        var t = a.GetTypes();
-                        foreach (var type in t)
+                        foreach (var type in a.GetTypes())
                         {
                             // Matches on the interface's full name, and only the first match found
                             // is created, through its public parameterless constructor.
